@@ -42,6 +42,15 @@ public static class Program {
 		}
 	}
 
+	/// <summary>
+	/// Delivers the shot's collision with an object tagged so, as physics would.
+	/// </summary>
+	public static void Hit (string tag) {
+		GameObject target = new GameObject(tag);
+		target.tag = tag;
+		shot.SendMessage("OnCollisionEnter", new Collision(target));
+	}
+
 	static void Main (string[] args) {
 		string level = args[0];
 		string input = args.Length > 1 ? args[1] : "";
@@ -60,9 +69,7 @@ public static class Program {
 				break;
 			}
 			if (frame == 0 && level.StartsWith("sahne")) {
-				GameObject target = new GameObject(input);
-				target.tag = input;
-				shot.SendMessage("OnCollisionEnter", new Collision(target));
+				Hit(input);
 			} else if (level.StartsWith("Dinozor_level_") && defeated < int.Parse(input)) {
 				defeated++;
 				DeathCounter.deathCount++;

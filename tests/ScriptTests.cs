@@ -45,9 +45,7 @@ public class ScriptTests : IDisposable {
 	void Shoot (string level, string tag) {
 		Application.LoadLevel(level);
 		Run(0.1f);
-		GameObject target = new GameObject(tag);
-		target.tag = tag;
-		Program.shot.SendMessage("OnCollisionEnter", new Collision(target));
+		Program.Hit(tag);
 		Output();
 	}
 
@@ -86,7 +84,7 @@ public class ScriptTests : IDisposable {
 	public void LaterHitShowsTheLaterBox () {
 		Shoot("sahne1", "Father");
 		Run(0.5f);
-		Program.shot.SendMessage("OnCollisionEnter", new Collision(new GameObject("Janitor") { tag = "Janitor" }));
+		Program.Hit("Janitor");
 		Run(2.1f);
 		string output = Output();
 		Assert.EndsWith("Box: You lose\nButton: Levels\nButton: Replay\n", output.Replace("\r", ""));
