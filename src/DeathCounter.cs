@@ -31,10 +31,9 @@ public class DeathCounter : MonoBehaviour {
 		// here.
 		if(bolumadi=="Dinozor_level_1")
 		{
-			// The check is for equality, so a count that skips past the target never triggers
-			// completion. While the count stays at the target, this block runs again on every
-			// frame.
-			if(deathCount==1)
+			// A count at or past the target completes the stage, so one that skips past it in a
+			// frame still does. While the count stays there, this block runs again on every frame.
+			if(deathCount>=1)
 			{
 
 				// The stage is recorded as completed before the box is shown, so every button
@@ -50,7 +49,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_2")
 		{
-			if(deathCount==2)
+			if(deathCount>=2)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -61,7 +60,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_3")
 		{
-			if(deathCount==3)
+			if(deathCount>=3)
 			{
 
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
@@ -73,7 +72,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_4")
 		{
-			if(deathCount==4)
+			if(deathCount>=4)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -84,7 +83,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_5")
 		{
-			if(deathCount==5)
+			if(deathCount>=5)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -95,7 +94,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_6")
 		{
-			if(deathCount==6)
+			if(deathCount>=6)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -106,7 +105,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_7")
 		{
-			if(deathCount==7)
+			if(deathCount>=7)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -118,7 +117,7 @@ public class DeathCounter : MonoBehaviour {
 		else if(bolumadi=="Dinozor_level_8")
 		{
 			// Stages 7, 8 and 9 all use a target of 7. Stages 10 to 15 use 8.
-			if(deathCount==7)
+			if(deathCount>=7)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -129,7 +128,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_9")
 		{
-			if(deathCount==7)
+			if(deathCount>=7)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -140,7 +139,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_10")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -151,7 +150,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_11")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -162,7 +161,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_12")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -173,7 +172,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_13")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -184,7 +183,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_14")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),
@@ -195,7 +194,7 @@ public class DeathCounter : MonoBehaviour {
 		}
 		else if(bolumadi=="Dinozor_level_15")
 		{
-			if(deathCount==8)
+			if(deathCount>=8)
 			{
 				MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true);
 				ResultManager.Instance.ShowResultBox(true,Random.Range(1,4),

@@ -8,6 +8,11 @@ public class mermicol : MonoBehaviour
 {
     public string bolumadi;
 
+    /// <summary>
+    /// Set by the first Kazandin or Kaybettin call to run; later ones then do nothing.
+    /// </summary>
+    private bool decided;
+
     private void Start()
     {
     }
@@ -18,7 +23,8 @@ public class mermicol : MonoBehaviour
 
     /// <summary>
     /// Every collision is tested again, so each hit schedules its own delayed Kazandin or Kaybettin
-    /// call. Objects whose tag is not one of the fifteen character tags schedule nothing.
+    /// call, and only the first of those to run decides. Objects whose tag is not one of the
+    /// fifteen character tags schedule nothing.
     /// </summary>
     private void OnCollisionEnter(Collision col)
     {
@@ -278,6 +284,11 @@ public class mermicol : MonoBehaviour
     /// </summary>
     private void Kazandin()
     {
+        if (this.decided)
+        {
+            return;
+        }
+        this.decided = true;
         MadLevelManager.MadLevelProfile.SetCompleted(MadLevelManager.MadLevel.currentLevelName, true); // Collider oldu mu, level tamamlandi olarak  isaretle ( Yildizlari goruntule.)
         // The upper bound of the int overload is exclusive, so Range(1, 4) gives 1, 2 or 3 stars.
         // The count is random and not tied to how the shot was made.
@@ -296,6 +307,11 @@ public class mermicol : MonoBehaviour
     /// </summary>
     private void Kaybettin()
     {
+        if (this.decided)
+        {
+            return;
+        }
+        this.decided = true;
         // Only two callbacks here, so the box must handle a shorter array than on a win.
         ResultManager.Instance.ShowResultBox(false, 0, new CallbackFunction[] {
             this.DoChooseLevels,

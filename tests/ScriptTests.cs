@@ -81,13 +81,15 @@ public class ScriptTests : IDisposable {
 	}
 
 	[Fact]
-	public void LaterHitShowsTheLaterBox () {
-		Shoot("sahne1", "Father");
+	public void FirstHitDecides () {
+		Shoot("sahne1", "Janitor");
 		Run(0.5f);
-		Program.Hit("Janitor");
+		Program.Hit("Father");
 		Run(2.1f);
 		string output = Output();
-		Assert.EndsWith("Box: You lose\nButton: Levels\nButton: Replay\n", output.Replace("\r", ""));
+		Assert.Contains("Box: You lose", output);
+		Assert.DoesNotContain("You win", output);
+		Assert.DoesNotContain("completed", output);
 	}
 
 	[Fact]
@@ -106,6 +108,10 @@ public class ScriptTests : IDisposable {
 		Assert.Contains("Level Dinozor_level_2 completed: True", output);
 		Assert.Contains("Box: You win", output);
 		Assert.Contains("Button: Next", output);
+		Defeat("Dinozor_level_2", 1);
+		DeathCounter.deathCount += 2;
+		Run(1f / 60);
+		Assert.Contains("Box: You win", Output());
 	}
 
 	[Fact]
