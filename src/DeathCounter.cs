@@ -18,7 +18,6 @@ public class DeathCounter : MonoBehaviour {
 		// case an earlier scene left time stopped.
 		Time.timeScale=1;
 		deathCount=0;
-		string bolumadi=Application.loadedLevelName;
 
 
 	}
@@ -215,7 +214,6 @@ public class DeathCounter : MonoBehaviour {
 	void DoReplay()
 		{
 		print ("Replay");
-		string name=Application.loadedLevelName;
 		// This reloads the current scene by build index. The new instance's Start then zeroes the
 		// count and restores the time scale.
 		Application.LoadLevel(Application.loadedLevel);
